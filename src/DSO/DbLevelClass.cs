@@ -79,7 +79,8 @@ namespace DSO
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int get_DBColumnType();
         extern int POMInterfaces._IOlapLevel.EstimatedSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
-        extern short POMInterfaces._IOlapLevel.IsAll { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern short POMInterfaces._IOlapLevel.get_IsAll();
         extern string POMInterfaces._IOlapLevel.SliceValue { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         extern bool POMInterfaces._IOlapLevel.IsDisabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         extern int POMInterfaces._IOlapLevel.LevelType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }

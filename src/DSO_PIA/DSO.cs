@@ -278,55 +278,73 @@ namespace DSO
         public virtual extern void Clone([In()] [MarshalAs(UnmanagedType.Interface)] _ICommon TargetObject, 
                                 [In()] CloneOptions Options=CloneOptions.cloneMajorChildren);
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_AggregationColumn();
+        extern string POMInterfaces._IOlapLevel.AggregationColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_MemberNameColumn();
+        extern string POMInterfaces._IOlapLevel.MemberNameColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_MemberKeyColumn();
+        extern string POMInterfaces._IOlapLevel.MemberKeyColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_FromClause();
+        extern string POMInterfaces._IOlapLevel.FromClause
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_JoinClause();
+        extern string POMInterfaces._IOlapLevel.JoinClause
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern int get_DBColumnType();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_EstimatedSize();
+        extern int POMInterfaces._IOlapLevel.EstimatedSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern short get_IsAll();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_SliceValue();
+        extern string POMInterfaces._IOlapLevel.SliceValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern bool get_IsDisabled();
+        extern bool POMInterfaces._IOlapLevel.IsDisabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_LevelType();
+        extern int POMInterfaces._IOlapLevel.LevelType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialName]
@@ -348,34 +366,44 @@ namespace DSO
             get;
         }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_ParentKeyColumn();
+        extern string POMInterfaces._IOlapLevel.ParentKeyColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_LevelNamingTemplate();
+        extern string POMInterfaces._IOlapLevel.LevelNamingTemplate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern POMInterfaces.pomHideIfValues get_HideMemberIf();
+        extern POMInterfaces.pomHideIfValues POMInterfaces._IOlapLevel.HideMemberIf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_OrderingMemberProperty();
+        extern string POMInterfaces._IOlapLevel.OrderingMemberProperty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern string get_CustomRollupFormula();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_SkippedLevelsColumn();
+        extern string POMInterfaces._IOlapLevel.SkippedLevelsColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -392,14 +420,18 @@ namespace DSO
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern string get_MasterMemberProperty();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_CustomRollupColumn();
+        extern string POMInterfaces._IOlapLevel.CustomRollupColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern POMInterfaces.pomGroupingValues get_Grouping();
+        extern POMInterfaces.pomGroupingValues POMInterfaces._IOlapLevel.Grouping
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -411,41 +443,38 @@ namespace DSO
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern string get_GroupNames();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern bool get_AreMemberNamesUnique();
-        
-        extern string POMInterfaces._IOlapLevel.Caption
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
-        
-        extern int POMInterfaces._IOlapLevel.Language
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
-        }
-        
-        extern int POMInterfaces._IOlapLevel.PropertyType
+        extern bool POMInterfaces._IOlapLevel.AreMemberNamesUnique
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern POMInterfaces.pomRootIfValues get_RootMemberIf();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string POMInterfaces._IOlapLevel.get_Caption();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern int POMInterfaces._IOlapLevel.get_Language();
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern int POMInterfaces._IOlapLevel.get_PropertyType();
+        
+        extern POMInterfaces.pomRootIfValues POMInterfaces._IOlapLevel.RootMemberIf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern bool get_HasUnaryOperators();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern string get_CustomRollupPropertiesColumn();
+        extern string POMInterfaces._IOlapLevel.CustomRollupPropertiesColumn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
     }
 
     [Guid("18F89A4E-80DB-4025-A852-311991564E53")]

@@ -11,29 +11,23 @@ namespace DSO
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   public class CubeGroupClass : _CubeGroup, CubeGroup, _IOlapObject, _ICommon, _Role, _IOlapRole
   {
-    public virtual extern bool Valid
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-      [DispId(1745027121)]
-      get;
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-      [DispId(1745027121)]
-      set;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [DispId(1745027121)]
+    public virtual extern bool get_Valid();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [DispId(1745027121)]
+    public virtual extern void set_Valid([In, Out] ref bool p0);
 
-    public virtual extern short Num
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-      [DispId(1745027117)]
-      get;
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-      [DispId(1745027117)]
-      set;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [DispId(1745027117)]
+    public virtual extern short get_Num();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [DispId(1745027117)]
+    public virtual extern void set_Num([In, Out] ref short p0);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809413)]
@@ -73,61 +67,35 @@ namespace DSO
       get;
     }
 
-    public virtual extern object AllInterfaces
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.IDispatch)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object get_AllInterfaces();
 
-    public virtual extern string ClassName
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_ClassName();
 
-    public virtual extern string name
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [param: MarshalAs(UnmanagedType.BStr)]
-      set;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_name();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void set_name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    public virtual extern int num
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern int get_num();
 
-    public virtual extern DateTime TransactionTime
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern DateTime get_TransactionTime();
 
-    public virtual extern string GUID
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_GUID();
 
-    public virtual extern bool Visible
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern bool get_Visible();
 
-    public virtual extern object Parent
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [param: In, MarshalAs(UnmanagedType.IDispatch)]
-      set;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void set_Parent([In, MarshalAs(UnmanagedType.IDispatch)] object p0);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void AddChild([In, MarshalAs(UnmanagedType.Interface)] OlapCollection Col, [In, MarshalAs(UnmanagedType.Interface)] _ICommon ChildObject, [In] short InsertBefore);
@@ -171,12 +139,9 @@ namespace DSO
     [MethodImpl(MethodImplOptions.InternalCall)]
     extern void _Role.Clone([In, MarshalAs(UnmanagedType.Interface)] _Role TargetObject, [In] CloneOptions Options);
 
-    extern string _IOlapRole.name
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string _IOlapRole.get_name();
 
     extern string _IOlapRole.UsersList
     {
@@ -185,51 +150,30 @@ namespace DSO
       get;
     }
 
-    public virtual extern string SIDList
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_SIDList();
 
-    public virtual extern short CellsAccess
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern short get_CellsAccess();
 
-    public virtual extern string CellsSecurityReadStatement
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_CellsSecurityReadStatement();
 
-    public virtual extern string CellsSecurityReadContingentStatement
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_CellsSecurityReadContingentStatement();
 
-    public virtual extern string CellsSecurityWriteStatement
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string get_CellsSecurityWriteStatement();
 
-    public virtual extern OLAPSecurityEnforcement EnforcementLocation
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern OLAPSecurityEnforcement get_EnforcementLocation();
 
-    public virtual extern bool AllowDrillThrough
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern bool get_AllowDrillThrough();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int get_DimPermCount([In, Out, MarshalAs(UnmanagedType.BStr)] ref string DimensionName);
@@ -264,11 +208,8 @@ namespace DSO
     [return: MarshalAs(UnmanagedType.BStr)]
     public virtual extern string get_DimPermVisualTotalsLowestLevel([In, Out, MarshalAs(UnmanagedType.BStr)] ref string DimensionName, [In, Out] ref int Index);
 
-    public virtual extern int CommandCount
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern int get_CommandCount();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
@@ -277,22 +218,13 @@ namespace DSO
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern AuxTypes get_CommandType([In, Out] ref int Index);
 
-    public virtual extern bool AllowLinking
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern bool get_AllowLinking();
 
-    public virtual extern bool AllowSQLQueries
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern bool get_AllowSQLQueries();
 
-    public virtual extern bool EnableRole
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      get;
-    }
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern bool get_EnableRole();
   }
 }

@@ -181,8 +181,10 @@ namespace DSO {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void set_SpecialFlag([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool get_Valid();
+        extern bool POMInterfaces._IOlapObject.Valid {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         extern string POMInterfaces._IOlapObject.Description {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]

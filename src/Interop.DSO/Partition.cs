@@ -112,34 +112,34 @@ public class PartitionClass : _Partition, Partition, _IOlapCube, _ICommon, _IOla
 
     extern IOlapCollection _IOlapCube.Dimensions { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     extern IOlapCollection _IOlapCube.Measures { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-    public virtual extern string Datasource { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_Datasource();
     extern string _IOlapCube.FactTable { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     extern int _IOlapCube.FactTableSize { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     extern string _IOlapCube.Where { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 
-    public virtual extern string SliceString { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern short OLAPMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern int SQLFlags { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_SliceString();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern short get_OLAPMode();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern int get_SQLFlags();
     extern DateTime _IOlapCube.LastProcessed { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern bool IsDistinct { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern string DatasetName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern bool get_IsDistinct();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_DatasetName();
     public virtual extern bool IsVirtual { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern string PersistedCacheName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern int HugeLevelThreshold { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern string MeasuresLevelName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern string MeasuresDimensionName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern DateTime UpdateDate { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_PersistedCacheName();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern int get_HugeLevelThreshold();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_MeasuresLevelName();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_MeasuresDimensionName();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern DateTime get_UpdateDate();
     extern string _IOlapCube.DrillThroughColumns { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     extern string _IOlapCube.DrillThroughFilter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     extern bool _IOlapCube.AllowDrillThrough { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern bool ContainsDistinctCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern bool get_ContainsDistinctCount();
     extern string _IOlapCube.DrillThroughFrom { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     extern string _IOlapCube.DrillThroughJoins { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern bool Linked { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern short RemotePartitions { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern bool get_Linked();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern short get_RemotePartitions();
     extern bool _IOlapCube.EnableRealTimeUpdates { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern object Parent { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void set_Parent([In][MarshalAs(UnmanagedType.IDispatch)] object p0);
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void AddChild([In][MarshalAs(UnmanagedType.Interface)] OlapCollection Col, [In][MarshalAs(UnmanagedType.Interface)] _ICommon ChildObject, [In] short InsertBefore);
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -160,13 +160,13 @@ public class PartitionClass : _Partition, Partition, _IOlapCube, _ICommon, _IOla
     extern void _ICommon.Clone([In][MarshalAs(UnmanagedType.Interface)] _ICommon TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
     extern bool _IOlapObject.Valid { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     extern string _IOlapObject.Description { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern object AllInterfaces { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-    public virtual extern string ClassName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern string name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern int num { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern DateTime TransactionTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-    public virtual extern string GUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-    public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] public virtual extern object get_AllInterfaces();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_ClassName();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_name();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern int get_num();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern DateTime get_TransactionTime();
+    [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] public virtual extern string get_GUID();
+    [MethodImpl(MethodImplOptions.InternalCall)] public virtual extern bool get_Visible();
     [MethodImpl(MethodImplOptions.InternalCall)]
     extern void _MDStore.BeginTrans();
     [MethodImpl(MethodImplOptions.InternalCall)]

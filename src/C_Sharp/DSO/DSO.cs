@@ -18,6 +18,7 @@ namespace DSO {
     public class DataSourceClass : _DataSource, DataSource, _IOlapObject, _ICommon, _IOlapDatasource {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809408)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clone(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -28,10 +29,12 @@ namespace DSO {
                 CloneOptions Options);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809413)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Update();
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Parent(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -40,9 +43,11 @@ namespace DSO {
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern global::DSO._MDStore get_Parent();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809414)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool IsConnected(
                 [In(), Out()]
                 [Optional()]
@@ -51,6 +56,7 @@ namespace DSO {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809418)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Connect(
                 [In(), Out()]
                 [Optional()]
@@ -59,11 +65,13 @@ namespace DSO {
         
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.InteropServices.DispIdAttribute(1610809419)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Disconnect();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809424)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ExecuteQuery(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -77,6 +85,7 @@ namespace DSO {
         [System.Runtime.InteropServices.DispIdAttribute(1610809425)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern global::ADODB.Recordset OpenRecordset(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -87,6 +96,7 @@ namespace DSO {
                 ref string ErrorMsg);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809427)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LockObject(
                 [In()]
                 OlapLockTypes LockType, 
@@ -95,10 +105,12 @@ namespace DSO {
                 string LockDescription);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809428)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UnlockObject();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809433)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Commit(
                 [In(), Out()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -111,6 +123,7 @@ namespace DSO {
         [System.Runtime.InteropServices.DispIdAttribute(1610809437)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string QuotedName(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -118,10 +131,12 @@ namespace DSO {
 
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.InteropServices.DispIdAttribute(1610809438)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void PrintProperties();
         
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.InteropServices.DispIdAttribute(1610809439)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClearCollections();
 
         extern bool _IOlapObject.Valid {
@@ -137,29 +152,37 @@ namespace DSO {
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object get_AllInterfaces();
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_ClassName();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_name();
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_num();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.DateTime get_TransactionTime();
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_GUID();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_Visible();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddChild(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -170,13 +193,16 @@ namespace DSO {
                 [In()]
                 short InsertBefore);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void _ICommon.ClearCollections();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetChildren(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
                 OlapCollection Col);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetObject(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -186,6 +212,7 @@ namespace DSO {
                 [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
                 bool RefreshCollections);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveChild(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -194,8 +221,10 @@ namespace DSO {
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
                 _ICommon ChildObject);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveObject();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LockObject(
                 [In()]
                 short LockType, 
@@ -203,8 +232,10 @@ namespace DSO {
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
                 string LockDescription);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void _ICommon.UnlockObject();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern void _ICommon.Clone(
                 [In()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -216,37 +247,46 @@ namespace DSO {
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_PWD();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_DB();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_UID();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_DSN();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_AutoConnect();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_ODBCConnectionString();
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_ConnectionType();
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ConnectionType(
                 [In(), Out()]
                 ref int p0);
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_Provider();
     }
 }

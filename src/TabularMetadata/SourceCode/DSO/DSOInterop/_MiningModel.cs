@@ -16,31 +16,67 @@ namespace DSO
     {
         // Properties
         [DispId(0x68030039)]
-        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Name();
+        [DispId(0x68030039)]
+        void set_Name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030038)]
-        string Description { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Description();
+        [DispId(0x68030038)]
+        void set_Description([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030037)]
-        bool IsVisible { get; [param: In, Out] set; }
+        bool get_IsVisible();
+        [DispId(0x68030037)]
+        void set_IsVisible([In, Out] ref bool p0);
         [DispId(0x68030033)]
-        DateTime LastUpdated { get; [param: In, Out] set; }
+        DateTime get_LastUpdated();
+        [DispId(0x68030033)]
+        void set_LastUpdated([In, Out] ref DateTime p0);
         [DispId(0x68030032)]
-        string MiningAlgorithm { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_MiningAlgorithm();
+        [DispId(0x68030032)]
+        void set_MiningAlgorithm([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030031)]
-        string Parameters { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Parameters();
+        [DispId(0x68030031)]
+        void set_Parameters([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030030)]
-        string FromClause { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_FromClause();
+        [DispId(0x68030030)]
+        void set_FromClause([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x6803002f)]
-        string JoinClause { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_JoinClause();
+        [DispId(0x6803002f)]
+        void set_JoinClause([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x6803002e)]
-        string Filter { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Filter();
+        [DispId(0x6803002e)]
+        void set_Filter([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x6803002d)]
-        bool AreKeysUnique { get; [param: In, Out] set; }
+        bool get_AreKeysUnique();
+        [DispId(0x6803002d)]
+        void set_AreKeysUnique([In, Out] ref bool p0);
         [DispId(0x6803002c)]
-        string SourceCube { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_SourceCube();
+        [DispId(0x6803002c)]
+        void set_SourceCube([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x6803002b)]
-        string CaseDimension { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_CaseDimension();
+        [DispId(0x6803002b)]
+        void set_CaseDimension([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030029)]
-        string TrainingQuery { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_TrainingQuery();
+        [DispId(0x68030029)]
+        void set_TrainingQuery([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
         // Methods
         [DispId(0x6003003c)]

@@ -13,11 +13,15 @@ namespace DSO
     public interface _MiningModelGroup
     {
         [DispId(0x68030049)]
-        bool Valid { [param: In, Out] set; get; }
+        void set_Valid([In, Out] ref bool p0);
+        [DispId(0x68030049)]
+        bool get_Valid();
         [DispId(0x60030057)]
         bool SetPermissions([In, MarshalAs(UnmanagedType.BStr)] string Key, [In, MarshalAs(UnmanagedType.BStr)] string Rights);
         [DispId(0x68030044)]
-        short Num { [param: In, Out] set; get; }
+        void set_Num([In, Out] ref short p0);
+        [DispId(0x68030044)]
+        short get_Num();
         [DispId(0x6003006b)]
         void Update();
         [DispId(0x6003006c)]

@@ -170,9 +170,10 @@ namespace DSO {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void UnlockObject();
         
-        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Valid();
+        extern bool POMInterfaces._IOlapObject.Valid {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         extern string POMInterfaces._IOlapObject.Description {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -78,59 +78,33 @@ namespace DSO
             get;
         }
         
-        public virtual extern object AllInterfaces
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.IDispatch)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_AllInterfaces();
         
-        public virtual extern string ClassName
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_ClassName();
         
-        public virtual extern string name
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_name();
 
-        public virtual extern int num
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int get_num();
 
-        public virtual extern System.DateTime TransactionTime
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_TransactionTime();
         
-        public virtual extern string GUID
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_GUID();
         
-        public virtual extern object Parent
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In]
-            [param: MarshalAs(UnmanagedType.IDispatch)]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Parent([In] [MarshalAs(UnmanagedType.IDispatch)] object p0);
         
-        public virtual extern bool Visible
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Visible();
         
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -186,12 +160,9 @@ namespace DSO
             get;
         }
         
-        public virtual extern string Datasource
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Datasource();
         
         extern string POMInterfaces._IOlapCube.FactTable
         {
@@ -213,24 +184,15 @@ namespace DSO
             get;
         }
         
-        public virtual extern string SliceString
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_SliceString();
         
-        public virtual extern short OLAPMode
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern short get_OLAPMode();
         
-        public virtual extern int SQLFlags
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int get_SQLFlags();
         
         extern System.DateTime POMInterfaces._IOlapCube.LastProcessed
         {
@@ -238,18 +200,12 @@ namespace DSO
             get;
         }
         
-        public virtual extern bool IsDistinct
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_IsDistinct();
         
-        extern string POMInterfaces._IOlapCube.DatasetName
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string POMInterfaces._IOlapCube.get_DatasetName();
         
         public virtual extern bool IsVirtual
         {
@@ -257,38 +213,23 @@ namespace DSO
             get;
         }
         
-        public virtual extern string PersistedCacheName
-        {
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string get_PersistedCacheName();
         
-        public virtual extern int HugeLevelThreshold
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int get_HugeLevelThreshold();
         
-        public virtual extern string MeasuresLevelName
-        {
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string get_MeasuresLevelName();
         
-        public virtual extern string MeasuresDimensionName
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_MeasuresDimensionName();
         
-        public virtual extern System.DateTime UpdateDate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_UpdateDate();
         
         extern string POMInterfaces._IOlapCube.DrillThroughColumns
         {
@@ -310,11 +251,8 @@ namespace DSO
             get;
         }
         
-        public virtual extern bool ContainsDistinctCount
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_ContainsDistinctCount();
         
         extern string POMInterfaces._IOlapCube.DrillThroughFrom
         {
@@ -330,17 +268,11 @@ namespace DSO
             get;
         }
         
-        public virtual extern bool Linked
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Linked();
         
-        public virtual extern short RemotePartitions
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern short get_RemotePartitions();
         
         extern bool POMInterfaces._IOlapCube.EnableRealTimeUpdates
         {
