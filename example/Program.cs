@@ -12,7 +12,8 @@ namespace DSO.Example
         {
             var serverName = args.Length > 0 ? args[0] : "localhost";
             // Here the DSO server stand-in answers; on Windows the COM registry finds DSO instead.
-            DsoServer.Register();
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                DsoServer.Register();
 
             var server = new Server();
             server.Connect(serverName);

@@ -35,8 +35,10 @@ namespace DSO.Tests
 
             AssertReceived("ServerClass.Connect(olap-job1)");
             AssertReceived("ServerClass.LockObject(olaplockWrite, job1 lock)");
+            AssertReceived("ServerClass.UnlockObject()");
             AssertReceived("Server70Class.Connect(olap70-job1)");
             AssertReceived("Server70Class.CreateObject(clsCube, sbclsRelational)");
+            AssertReceived("Server70Class.CloseServer()");
         }
 
         [Fact]
@@ -57,6 +59,7 @@ namespace DSO.Tests
             store.Rollback();
 
             Assert.True(database.get_Committed());
+            AssertReceived("DatabaseClass.BeginTrans()");
             AssertReceived("DatabaseClass.Merge(FoodMart 1998)");
             AssertReceived("DatabaseClass.CommitTransEx(processFull)");
             AssertReceived("DatabaseClass.RaiseReportAfter(, 3, True)");
@@ -197,6 +200,8 @@ namespace DSO.Tests
             Assert.False(partitionAnalyzer.NextAnalysisStep(ref benefit, ref size, ref count));
             var cubeAnalyzer = new CubeAnalyzer();
             cubeAnalyzer.CreateRandomRequests();
+            var query = "SELECT * FROM QueryLog";
+            Assert.Null(cubeAnalyzer.OpenQueryLogRecordset(ref query));
 
             Assert.Equal(1200, partition.get_FactTableSize());
             Assert.True(aggregation.get_Valid());
@@ -205,6 +210,7 @@ namespace DSO.Tests
             AssertReceived("PartitionAnalyzerClass.AddGoalQuery(Sales, 2.5)");
             AssertReceived("PartitionAnalyzerClass.NextAnalysisStep(10, 100, 1)");
             AssertReceived("CubeAnalyzerClass.CreateRandomRequests()");
+            Assert.Contains(DsoServer.Log, call => call.StartsWith("CubeAnalyzerClass.OpenQueryLogRecordset("));
         }
 
         [Fact]
@@ -229,6 +235,7 @@ namespace DSO.Tests
             Assert.True(cubeCommand.get_Valid());
             Assert.Equal(7, roleCommand.get_Num());
             AssertReceived("CommandClass.LockObject(olapLockRead, job8 command)");
+            AssertReceived("CommandClass.Update()");
             AssertReceived("DBCommandClass.Edit()");
             AssertReceived("CubeCommandClass.Update()");
             AssertReceived("RoleCommandClass.LockObject(olaplockExtendedRead, job8 role command)");
@@ -252,6 +259,7 @@ namespace DSO.Tests
             Assert.Equal(2, dbGroup.get_Num());
             Assert.True(cubeGroup.get_Valid());
             AssertReceived("RoleClass.SetPermissions(Access, R)");
+            AssertReceived("RoleClass.Update()");
             AssertReceived("DBGroupClass.SetPermissions(CellRead, [Measures].[Unit Sales] > 0)");
             AssertReceived("CubeGroupClass.SetPermissions(Dimension:Store, Restricted)");
         }
