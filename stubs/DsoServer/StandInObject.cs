@@ -3,7 +3,6 @@ namespace DsoStandIn
 {
     using System;
     using System.Collections.Generic;
-    using System.Linq;
     using DSO;
 
     public class StandInObject
@@ -16,6 +15,11 @@ namespace DsoStandIn
         protected StandInObject(Type coclass)
         {
             this.coclass = coclass;
+        }
+
+        string Name
+        {
+            get { return properties.TryGetValue("Name", out var name) ? name as string : null; }
         }
 
         public override string ToString()
@@ -44,7 +48,7 @@ namespace DsoStandIn
                         items.Add(new KeyValuePair<string, object>((string) args[0], created));
                         return created;
                     case "Add":
-                        items.Add(new KeyValuePair<string, object>((string) args[1] ?? args[0].ToString(), args[0]));
+                        items.Add(new KeyValuePair<string, object>((string) args[1] ?? (args[0] as StandInObject)?.Name, args[0]));
                         return args[0];
                     case "Item":
                     case "get_Item":
@@ -72,7 +76,7 @@ namespace DsoStandIn
             if (indexOrKey is string key)
                 return items.FindIndex(item => string.Equals(item.Key, key, StringComparison.OrdinalIgnoreCase));
             var index = Convert.ToInt32(indexOrKey) - 1;
-            return index < items.Count ? index : -1;
+            return index >= 0 && index < items.Count ? index : -1;
         }
 
         protected static T ResultOf<T>(object value)
