@@ -107,6 +107,7 @@ namespace DSO.Tests
             Assert.True(dbDimension.get_IsTime());
             Assert.Equal(2, dbDimension.get_Huge());
             Assert.Equal(4, cubeDimension.get_Num());
+            Assert.Equal(4, ((POMInterfaces._IOlapObject) cubeDimension).get_num());
             Assert.True(partitionDimension.get_Valid());
             Assert.True(aggregationDimension.get_Valid());
             AssertReceived("DimensionClass.Process(processBuildStructure)");

@@ -79,9 +79,12 @@ namespace DsoStandIn
             return index >= 0 && index < items.Count ? index : -1;
         }
 
+        // A property that one interface sets as a short, a bool or an enum, another reads as a short or an int.
         protected static T ResultOf<T>(object value)
         {
-            return value is T result ? result : default(T);
+            if (value is T result)
+                return result;
+            return value is IConvertible && typeof(T).IsPrimitive ? (T) Convert.ChangeType(value, typeof(T)) : default(T);
         }
     }
 }
