@@ -139,7 +139,7 @@ namespace DSO.Tests
             var memberProperty = new MemberProperty();
             short columnSize = 40;
             memberProperty.set_ColumnSize(ref columnSize);
-            ((_ICommon) memberProperty).LockObject(1, "job5 property");
+            ((_ICommon) memberProperty).LockObject((short) OlapLockTypes.olapLockRead, "job5 property");
 
             Assert.True(dbLevel.get_IsAll());
             Assert.True(cubeLevel.get_UniqueItems());
